@@ -74,8 +74,8 @@ namespace Krypton.Toolkit
 
     public class KryptonDataGridView : DataGridView
     {
-        // Mono's grid repaints a row only when its DefaultCellStyle is replaced, not when the style is
-        // changed in place, as the real control does; Mono's style raises an internal StyleChanged for that.
+        // The real control repaints a row as soon as its DefaultCellStyle is changed in place; Mono's grid
+        // does not, but Mono's style raises an internal StyleChanged, on which each bound row is repainted.
         private static readonly MethodInfo addStyleChanged = typeof(DataGridViewCellStyle)
             .GetEvent("StyleChanged", BindingFlags.Instance | BindingFlags.NonPublic)?.GetAddMethod(true);
 
