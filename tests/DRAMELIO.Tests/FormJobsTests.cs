@@ -46,7 +46,7 @@ namespace DRAMELIO.Tests
                 var grid = Get<DataGridView>(form, "dtgTextFilesDownload");
                 WaitFor(() => grid.Rows.Count == 2);
 
-                Assert.Equal("POST /api/Text/searchText " + Search("1001", "2023", "1220", "0105"), server.Requests.Single());
+                Assert.Equal("POST /api/Text/searchText " + SearchBody("1001", "2023", "1220", "0105"), server.Requests.Single());
                 Assert.Equal("Total Transcribed Files Found: 2", Get<Label>(form, "lblCounts").Text);
                 Assert.Equal("B_0203_000124_1001.txt", grid.Rows[1].Cells[3].Value);
                 Assert.Equal(new[] { 2, 3, 5, 7 }, grid.Columns.Cast<DataGridViewColumn>().Where(c => c.Visible).Select(c => c.Index));
@@ -140,7 +140,7 @@ namespace DRAMELIO.Tests
                 WaitFor(() => totals.Text != "");
                 var grid = Get<DataGridView>(form, "dtgVoiceFileStatus");
 
-                Assert.Equal("POST /api/Audio/search " + Search("1001", "2026", "0201", "0331"), server.Requests.Single());
+                Assert.Equal("POST /api/Audio/search " + SearchBody("1001", "2026", "0201", "0331"), server.Requests.Single());
                 Assert.Equal("Total Files Found: 3", Get<Label>(form, "lblCounts").Text);
                 Assert.Equal("Total Transcribed: 1               Total Pending: 2", totals.Text);
                 Assert.Equal(new[] { Transcribed, Pending, Pending }, grid.Rows.Cast<DataGridViewRow>().Select(r => r.DefaultCellStyle.BackColor));
@@ -149,7 +149,7 @@ namespace DRAMELIO.Tests
             }
         }
 
-        private static string Search(string doctor, string year, string from, string to) =>
+        private static string SearchBody(string doctor, string year, string from, string to) =>
             JsonConvert.SerializeObject(new textInputModel { DctrId = doctor, TextYear = year, FromTextDate = from, ToTextDate = to });
 
         private static TblText Text(string name, string year = "2026", string path = null) => new TblText
