@@ -55,7 +55,7 @@ namespace DRAMELIO
                             // This table is used only to count rows for lblCounts; the grid binds
                             // to the typed list below.
                             emp = JsonConvert.DeserializeObject<DataTable>(mycontent);
-                            if (mycontent != null || mycontent != "" || mycontent.Length > 0)
+                            if (mycontent != null && mycontent != "" && mycontent.Length > 0)
                             {
                                 List<TblText> jsonModel = JsonConvert.DeserializeObject<List<TblText>>(mycontent);
                                 dtgTextFilesDownload.DataSource = jsonModel;
@@ -91,7 +91,7 @@ namespace DRAMELIO
                 {
                     backgroundWorker1.RunWorkerAsync();
                     var content1 = new StringContent(JsonConvert.SerializeObject(ptName), Encoding.UTF8, "application/json");
-                    using (var response = await client.GetAsync(Global.baseURL + "api/Text/PtName?dctrID=" + dctrID + "&patientName=" + ptName))
+                    using (var response = await client.GetAsync(Global.baseURL + "api/Text/PtName?dctrID=" + dctrID + "&patientName=" + Uri.EscapeDataString(ptName)))
                     {
                         using (HttpContent content = response.Content)
                         {
@@ -99,7 +99,7 @@ namespace DRAMELIO
                             string mycontent = await content.ReadAsStringAsync();
                             DataTable emp = new DataTable();
                             emp = JsonConvert.DeserializeObject<DataTable>(mycontent);
-                            if (mycontent != null || mycontent != "" || mycontent.Length > 0)
+                            if (mycontent != null && mycontent != "" && mycontent.Length > 0)
                             {
                                 List<TblText> jsonModel = JsonConvert.DeserializeObject<List<TblText>>(mycontent);
                                 dtgTextFilesDownload.DataSource = jsonModel;
@@ -182,11 +182,12 @@ namespace DRAMELIO
             await DownloadFiles();
         }
         /// <summary>
-        /// Any failure, including a non-success status, is swallowed here. Callers learn the
-        /// outcome only by checking whether the file exists.
+        /// Returns true only when the whole file was written. On any failure, including a
+        /// non-success status, it returns false, and a file cut short by a failed copy is removed.
         /// </summary>
-        async Task SaveDataIntoLocalFolder(string url, string fileName)
+        async Task<bool> SaveDataIntoLocalFolder(string url, string fileName)
         {
+            bool created = false;
             try
             {
                 using (var client = new HttpClient())
@@ -197,18 +198,25 @@ namespace DRAMELIO
                         Stream input = await response.Content.ReadAsStreamAsync();
                         var output = new FileInfo(fileName);
                         using Stream fileStream = output.Create();
+                        created = true;
                         await input.CopyToAsync(fileStream);
                     }
                     else
                     {
-                        // Caught at once by the catch below, so nothing is written and nothing
-                        // reaches the caller.
+                        // Caught at once by the catch below, so nothing is written, and an older
+                        // copy already on disk is left as it was.
                         throw new Exception("File not found");
                     }
                 }
+                return true;
             }
             catch (Exception ex)
             {
+                if (created)
+                {
+                    File.Delete(fileName);
+                }
+                return false;
             }
         }
 
@@ -226,7 +234,7 @@ namespace DRAMELIO
         /// <summary>
         /// Saves every grid row to Desktop\Transcription
         /// Files\&lt;TextYear&gt;\&lt;FileDate&gt;\&lt;FileDctrID&gt;\&lt;fileName&gt;. Rows turn
-        /// LightSeaGreen when the file exists afterwards and Salmon otherwise.
+        /// LightSeaGreen when the file was downloaded and Salmon otherwise.
         /// </summary>
         public async Task DownloadFiles()
         {
@@ -235,87 +243,95 @@ namespace DRAMELIO
                 int Index = 0;
                 foreach (DataGridViewRow dr in dtgTextFilesDownload.Rows)
                 {
-                    string textfilePath = dr.Cells["textfilePath"].Value.ToString();
-                    // Keeps only the text after the last backslash, e.g. "D:\Texts\abc.txt" gives
-                    // "abc.txt". A path with no backslash gives LastIndexOf -1, so Remove(0, 0)
-                    // keeps it whole.
-                    string fileName = textfilePath.Remove(0, textfilePath.LastIndexOf("\\") + 1);
-                    // The server is asked for the full stored path, not the bare file name.
-                    string url = Global.baseURL + "DownloadFile?fileName=" + textfilePath;
-
-                    FileNameProperties = fileName;
-                    // LOGSHEET names carry the MMdd date in characters 0-3 and the doctor ID in
-                    // 12-15. Other names use 2-5 for the date, 7-12 for the file number and 14-17
-                    // for the doctor ID. A shorter name throws here, outside the inner try, so the
-                    // outer catch ends the whole loop.
-                    if (FileNameProperties.Contains("LOGSHEET"))
-                    {
-                        FileDate = FileNameProperties.Substring(0, 4).Trim();
-                        FileDctrID = FileNameProperties.Substring(12, 4).Trim();
-                        File_Year = dr.Cells["TextYear"].Value.ToString();
-                    }
-                    else
-                    {
-                        FirstLetter = FileNameProperties.Substring(0, 1).Trim();
-                        FileDate = FileNameProperties.Substring(2, 4).Trim();
-                        FileNo = FileNameProperties.Substring(7, 6).Trim();
-                        FileDctrID = FileNameProperties.Substring(14, 4).Trim();
-                        File_Year = dr.Cells["TextYear"].Value.ToString();
-                    }
-
-                    string desktopPath = Environment.GetFolderPath(Environment.SpecialFolder.Desktop) + "\\" + "Transcription Files";
-                    if (!Directory.Exists(desktopPath))
-                    {
-                        Directory.CreateDirectory(desktopPath);
-                    }
-                    // Each folder level and the final file must resolve under desktopPath, because
-                    // TextYear and parts of the server's file name go into the path. A row that
-                    // fails is marked Salmon and skipped before any folder is created.
-                    if (!IsInsideFolder(desktopPath, desktopPath + "\\" + File_Year)
-                        || !IsInsideFolder(desktopPath, desktopPath + "\\" + File_Year + "\\" + FileDate)
-                        || !IsInsideFolder(desktopPath, desktopPath + "\\" + File_Year + "\\" + FileDate + "\\" + FileDctrID)
-                        || !IsInsideFolder(desktopPath, desktopPath + "\\" + File_Year + "\\" + FileDate + "\\" + FileDctrID + "\\" + fileName))
-                    {
-                        this.dtgTextFilesDownload.Rows[dr.Index].DefaultCellStyle.BackColor = System.Drawing.Color.Salmon;
-                        continue;
-                    }
-                    if (!Directory.Exists(desktopPath + "\\" + File_Year))
-                    {
-                        Directory.CreateDirectory(desktopPath + "\\" + File_Year);
-                    }
-                    if (!Directory.Exists(desktopPath + "\\" + File_Year + "\\" + FileDate))
-                    {
-                        Directory.CreateDirectory(desktopPath + "\\" + File_Year + "\\" + FileDate);
-                    }
-                    if (!Directory.Exists(desktopPath + "\\" + File_Year + "\\" + FileDate + "\\" + FileDctrID))
-                    {
-                        Directory.CreateDirectory(desktopPath + "\\" + File_Year + "\\" + FileDate + "\\" + FileDctrID);
-                    }
-
                     try
                     {
-                        await SaveDataIntoLocalFolder(url, desktopPath + "\\" + File_Year + "\\" + FileDate + "\\" + FileDctrID + "\\" + fileName);
-                        // This blocks the UI thread for 100 ms on every row.
-                        Thread.Sleep(100);
+                        string textfilePath = dr.Cells["textfilePath"].Value.ToString();
+                        // Keeps only the text after the last backslash, e.g. "D:\Texts\abc.txt" gives
+                        // "abc.txt". A path with no backslash gives LastIndexOf -1, so Remove(0, 0)
+                        // keeps it whole.
+                        string fileName = textfilePath.Remove(0, textfilePath.LastIndexOf("\\") + 1);
+                        // The server is asked for the full stored path, not the bare file name.
+                        string url = Global.baseURL + "DownloadFile?fileName=" + Uri.EscapeDataString(textfilePath);
 
-                        if (System.IO.File.Exists(desktopPath + "\\" + File_Year + "\\" + FileDate + "\\" + FileDctrID + "\\" + fileName))
+                        FileNameProperties = fileName;
+                        // LOGSHEET names carry the MMdd date in characters 0-3 and the doctor ID in
+                        // 12-15. Other names use 2-5 for the date, 7-12 for the file number and 14-17
+                        // for the doctor ID. A shorter name throws here, and the catch below marks
+                        // only this row Salmon.
+                        if (FileNameProperties.Contains("LOGSHEET"))
                         {
-                            // Counts only rows whose file is present on disk after the attempt.
-                            Index = Index + 1;
-                            lblDownloadCount.Text = "Files Downloaded: " + Index;
-                            this.dtgTextFilesDownload.Rows[dr.Index].DefaultCellStyle.BackColor = System.Drawing.Color.LightSeaGreen;
+                            FileDate = FileNameProperties.Substring(0, 4).Trim();
+                            FileDctrID = FileNameProperties.Substring(12, 4).Trim();
+                            File_Year = dr.Cells["TextYear"].Value.ToString();
                         }
                         else
                         {
-                            this.dtgTextFilesDownload.Rows[dr.Index].DefaultCellStyle.BackColor = System.Drawing.Color.Salmon;
+                            FirstLetter = FileNameProperties.Substring(0, 1).Trim();
+                            FileDate = FileNameProperties.Substring(2, 4).Trim();
+                            FileNo = FileNameProperties.Substring(7, 6).Trim();
+                            FileDctrID = FileNameProperties.Substring(14, 4).Trim();
+                            File_Year = dr.Cells["TextYear"].Value.ToString();
                         }
-                        // The row index is used as the percentage, so it only lines up with the
-                        // bar's 0-100 range for the first 101 rows. Values outside that range are
-                        // left to the catch in backgroundWorker1_ProgressChanged.
-                        backgroundWorker1.ReportProgress(dr.Index);
+
+                        string desktopPath = Environment.GetFolderPath(Environment.SpecialFolder.Desktop) + "\\" + "Transcription Files";
+                        if (!Directory.Exists(desktopPath))
+                        {
+                            Directory.CreateDirectory(desktopPath);
+                        }
+                        // Each folder level and the final file must resolve under desktopPath, because
+                        // TextYear and parts of the server's file name go into the path. A row that
+                        // fails is marked Salmon and skipped before any folder is created.
+                        if (!IsInsideFolder(desktopPath, desktopPath + "\\" + File_Year)
+                            || !IsInsideFolder(desktopPath, desktopPath + "\\" + File_Year + "\\" + FileDate)
+                            || !IsInsideFolder(desktopPath, desktopPath + "\\" + File_Year + "\\" + FileDate + "\\" + FileDctrID)
+                            || !IsInsideFolder(desktopPath, desktopPath + "\\" + File_Year + "\\" + FileDate + "\\" + FileDctrID + "\\" + fileName))
+                        {
+                            this.dtgTextFilesDownload.Rows[dr.Index].DefaultCellStyle.BackColor = System.Drawing.Color.Salmon;
+                            continue;
+                        }
+                        if (!Directory.Exists(desktopPath + "\\" + File_Year))
+                        {
+                            Directory.CreateDirectory(desktopPath + "\\" + File_Year);
+                        }
+                        if (!Directory.Exists(desktopPath + "\\" + File_Year + "\\" + FileDate))
+                        {
+                            Directory.CreateDirectory(desktopPath + "\\" + File_Year + "\\" + FileDate);
+                        }
+                        if (!Directory.Exists(desktopPath + "\\" + File_Year + "\\" + FileDate + "\\" + FileDctrID))
+                        {
+                            Directory.CreateDirectory(desktopPath + "\\" + File_Year + "\\" + FileDate + "\\" + FileDctrID);
+                        }
+
+                        try
+                        {
+                            bool saved = await SaveDataIntoLocalFolder(url, desktopPath + "\\" + File_Year + "\\" + FileDate + "\\" + FileDctrID + "\\" + fileName);
+                            // This blocks the UI thread for 100 ms on every row.
+                            Thread.Sleep(100);
+
+                            if (saved && System.IO.File.Exists(desktopPath + "\\" + File_Year + "\\" + FileDate + "\\" + FileDctrID + "\\" + fileName))
+                            {
+                                // Counts only rows whose file was downloaded in full by this attempt.
+                                Index = Index + 1;
+                                lblDownloadCount.Text = "Files Downloaded: " + Index;
+                                this.dtgTextFilesDownload.Rows[dr.Index].DefaultCellStyle.BackColor = System.Drawing.Color.LightSeaGreen;
+                            }
+                            else
+                            {
+                                this.dtgTextFilesDownload.Rows[dr.Index].DefaultCellStyle.BackColor = System.Drawing.Color.Salmon;
+                            }
+                            // The row index is used as the percentage, so it only lines up with the
+                            // bar's 0-100 range for the first 101 rows. Values outside that range are
+                            // left to the catch in backgroundWorker1_ProgressChanged.
+                            backgroundWorker1.ReportProgress(dr.Index);
+                        }
+                        catch (Exception ex)
+                        { }
                     }
                     catch (Exception ex)
-                    { }
+                    {
+                        // A name too short to parse, or an empty cell, fails this row alone.
+                        this.dtgTextFilesDownload.Rows[dr.Index].DefaultCellStyle.BackColor = System.Drawing.Color.Salmon;
+                    }
                 }
 
                 // Runs the progress animation once more after the loop. On completion it shows the
@@ -391,7 +407,7 @@ namespace DRAMELIO
                 // date and doctor folders.
                 string fileName = FileName.Remove(0, FileName.LastIndexOf("\\") + 1);
 
-                string url = Global.baseURL + "DownloadFile?fileName=" + FileName;
+                string url = Global.baseURL + "DownloadFile?fileName=" + Uri.EscapeDataString(FileName);
 
 
 
@@ -404,8 +420,8 @@ namespace DRAMELIO
                         this.dtgTextFilesDownload.Rows[rowIndex].DefaultCellStyle.BackColor = System.Drawing.Color.Salmon;
                         return;
                     }
-                    await SaveDataIntoLocalFolder(url, desktopPath + "\\" + fileName);
-                    if (System.IO.File.Exists(desktopPath + "\\" + fileName))
+                    bool saved = await SaveDataIntoLocalFolder(url, desktopPath + "\\" + fileName);
+                    if (saved && System.IO.File.Exists(desktopPath + "\\" + fileName))
                     {
                         lblDownloadCount.Text = fileName + " Downloaded Successfully!";
                         this.dtgTextFilesDownload.Rows[rowIndex].DefaultCellStyle.BackColor = System.Drawing.Color.LightSeaGreen;
@@ -416,7 +432,9 @@ namespace DRAMELIO
                     }
                 }
                 catch (Exception ex)
-                { }
+                {
+                    MessageBox.Show(ex.Message);
+                }
             }
         }
         string FileName = "";
@@ -433,7 +451,7 @@ namespace DRAMELIO
                 {
                     if (this.dtgTextFilesDownload.Rows[e.RowIndex].Selected)
                     {
-                        FileName = this.dtgTextFilesDownload.Rows[e.RowIndex].Cells[8].Value.ToString();
+                        FileName = Convert.ToString(this.dtgTextFilesDownload.Rows[e.RowIndex].Cells[8].Value);
                         rowIndex = e.RowIndex;
                     }
                 }
@@ -455,7 +473,7 @@ namespace DRAMELIO
                 int rw_index = e.RowIndex;
                 dtgTextFilesDownload.ClearSelection();
                 dtgTextFilesDownload.Rows[rw_index].Selected = true;
-                FileName = this.dtgTextFilesDownload.Rows[e.RowIndex].Cells[8].Value.ToString();
+                FileName = Convert.ToString(this.dtgTextFilesDownload.Rows[e.RowIndex].Cells[8].Value);
                 rowIndex = e.RowIndex;
 
             }

@@ -64,7 +64,7 @@ namespace DRAMELIO
                             // The same JSON is parsed twice: this table gives the totals, and the
                             // typed list feeds the grid.
                             dt = JsonConvert.DeserializeObject<DataTable>(resp);
-                            if (resp != null || resp != "" || resp.Length > 0)
+                            if (resp != null && resp != "" && resp.Length > 0)
                             {
                                 List<TblAudio> voiceFiles = JsonConvert.DeserializeObject<List<TblAudio>>(resp);
                                 dtgVoiceFileStatus.DataSource = voiceFiles;

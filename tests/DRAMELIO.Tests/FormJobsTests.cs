@@ -70,22 +70,26 @@ namespace DRAMELIO.Tests
         }
 
         [Fact]
-        public void DownloadFiles_SavesEachByYearDateAndDoctor_AndMarksMissingFilesSalmon()
+        public void DownloadFiles_SavesEachByYearDateAndDoctor_AndMarksShortNamesAndMissingFilesSalmon()
         {
             string ordinary = "A_0203_000123_1001.txt", logSheet = "0204LOGSHEET1002.txt", missing = "B_0205_000999_1001.txt";
-            using (var server = TextServer(new[] { Text(ordinary), Text(logSheet), Text(missing) }, ordinary, logSheet))
+            string olderCopy = Path.Combine(Saved, "2026", "0206", "1001", "C_0206_000555_1001.txt");
+            Directory.CreateDirectory(Path.GetDirectoryName(olderCopy));
+            File.WriteAllText(olderCopy, "older copy");
+            using (var server = TextServer(new[] { Text("short.txt"), Text(ordinary), Text(logSheet), Text(missing), Text(Path.GetFileName(olderCopy)) }, ordinary, logSheet))
             using (var form = Open<frmDownloadFiles>(server))
             {
                 var grid = Search(form);
                 Get<Button>(form, "btnDownload").PerformClick();
-                WaitFor(() => grid.Rows[2].DefaultCellStyle.BackColor == Color.Salmon);
+                WaitFor(() => grid.Rows[4].DefaultCellStyle.BackColor == Color.Salmon);
                 var label = Get<Label>(form, "lblDownloadCount");
 
                 Assert.Equal("Files Downloaded: 2", label.Text);
                 Assert.Equal(ordinary, File.ReadAllText(Path.Combine(Saved, "2026", "0203", "1001", ordinary)));
                 Assert.Equal(logSheet, File.ReadAllText(Path.Combine(Saved, "2026", "0204", "1002", logSheet)));
                 Assert.False(File.Exists(Path.Combine(Saved, "2026", "0205", "1001", missing)));
-                Assert.Equal(new[] { Color.LightSeaGreen, Color.LightSeaGreen, Color.Salmon }, grid.Rows.Cast<DataGridViewRow>().Select(r => r.DefaultCellStyle.BackColor));
+                Assert.Equal("older copy", File.ReadAllText(olderCopy));
+                Assert.Equal(new[] { Color.Salmon, Color.LightSeaGreen, Color.LightSeaGreen, Color.Salmon, Color.Salmon }, grid.Rows.Cast<DataGridViewRow>().Select(r => r.DefaultCellStyle.BackColor));
                 Assert.Contains("GET /DownloadFile?fileName=1001\\2026\\0203\\" + ordinary + " ", server.Requests);
                 WaitFor(() => label.Text == "Files Downloaded Successfully.");
             }
