@@ -51,10 +51,9 @@ namespace DRAMELIO
                         {
                             response.EnsureSuccessStatusCode();
                             string mycontent = await content.ReadAsStringAsync();
-                            DataTable emp = new DataTable();
                             // This table is used only to count rows for lblCounts; the grid binds
                             // to the typed list below.
-                            emp = JsonConvert.DeserializeObject<DataTable>(mycontent);
+                            DataTable emp = JsonConvert.DeserializeObject<DataTable>(mycontent);
                             if (mycontent != null && mycontent != "" && mycontent.Length > 0)
                             {
                                 List<TblText> jsonModel = JsonConvert.DeserializeObject<List<TblText>>(mycontent);
@@ -90,15 +89,13 @@ namespace DRAMELIO
                 using (var client = new HttpClient())
                 {
                     backgroundWorker1.RunWorkerAsync();
-                    var content1 = new StringContent(JsonConvert.SerializeObject(ptName), Encoding.UTF8, "application/json");
                     using (var response = await client.GetAsync(Global.baseURL + "api/Text/PtName?dctrID=" + dctrID + "&patientName=" + Uri.EscapeDataString(ptName)))
                     {
                         using (HttpContent content = response.Content)
                         {
                             response.EnsureSuccessStatusCode();
                             string mycontent = await content.ReadAsStringAsync();
-                            DataTable emp = new DataTable();
-                            emp = JsonConvert.DeserializeObject<DataTable>(mycontent);
+                            DataTable emp = JsonConvert.DeserializeObject<DataTable>(mycontent);
                             if (mycontent != null && mycontent != "" && mycontent.Length > 0)
                             {
                                 List<TblText> jsonModel = JsonConvert.DeserializeObject<List<TblText>>(mycontent);
@@ -149,11 +146,8 @@ namespace DRAMELIO
             }
             else
             {
-                string frmDate = this.dtpFrom.Value.ToString();
-                string toDate = this.dtpTo.Value.ToString();
-
-                DateTime dtfrmDate = Convert.ToDateTime(frmDate);
-                DateTime dttoDate = Convert.ToDateTime(toDate);
+                DateTime dtfrmDate = this.dtpFrom.Value;
+                DateTime dttoDate = this.dtpTo.Value;
 
                 // Sends only month and day, e.g. 3 Feb gives "0203". The year comes from the
                 // from-date alone, so the to-date adds only its month and day.
@@ -470,9 +464,8 @@ namespace DRAMELIO
         {
             if (e.Button == MouseButtons.Right && e.RowIndex != -1)
             {
-                int rw_index = e.RowIndex;
                 dtgTextFilesDownload.ClearSelection();
-                dtgTextFilesDownload.Rows[rw_index].Selected = true;
+                dtgTextFilesDownload.Rows[e.RowIndex].Selected = true;
                 FileName = Convert.ToString(this.dtgTextFilesDownload.Rows[e.RowIndex].Cells[8].Value);
                 rowIndex = e.RowIndex;
 

@@ -20,10 +20,8 @@ namespace DRAMELIO
 
         private void btnGetStatus_Click(object sender, EventArgs e)
         {
-            String start_date = dtpFrom.Value.ToString();
-            String end_date = dtpTo.Value.ToString();
-            DateTime StartDate = Convert.ToDateTime(start_date);
-            DateTime EndDate = Convert.ToDateTime(end_date);
+            DateTime StartDate = dtpFrom.Value;
+            DateTime EndDate = dtpTo.Value;
             string fromDt = String.Format("{0:MMdd}", StartDate);
             string toDt = String.Format("{0:MMdd}", EndDate);
             // Only the start date's year is sent, and the end date gives only month and day.
@@ -60,10 +58,9 @@ namespace DRAMELIO
                             // A non-success status throws here, before the body is read.
                             response.EnsureSuccessStatusCode();
                             string resp = await content.ReadAsStringAsync();
-                            DataTable dt = new DataTable();
                             // The same JSON is parsed twice: this table gives the totals, and the
                             // typed list feeds the grid.
-                            dt = JsonConvert.DeserializeObject<DataTable>(resp);
+                            DataTable dt = JsonConvert.DeserializeObject<DataTable>(resp);
                             if (resp != null && resp != "" && resp.Length > 0)
                             {
                                 List<TblAudio> voiceFiles = JsonConvert.DeserializeObject<List<TblAudio>>(resp);
