@@ -23,7 +23,7 @@ namespace DRAMELIO
             InitializeComponent();
         }
         bool dataLoaded = false;
-        int proceeIdentity = 0;
+        int processIdentity = 0;
         /// <summary>
         /// Posts a textInputModel as JSON to api/Text/searchText and binds the result. Because this
         /// is async void, the caller does not wait, and errors surface only through the MessageBox.
@@ -44,8 +44,8 @@ namespace DRAMELIO
                     // earlier click, RunWorkerAsync throws InvalidOperationException and the catch
                     // below shows it.
                     backgroundWorker1.RunWorkerAsync();
-                    var content1 = new StringContent(JsonConvert.SerializeObject(data), Encoding.UTF8, "application/json");
-                    using (var response = await client.PostAsync(Global.baseURL + "api/Text/searchText", content1))
+                    var httpContent = new StringContent(JsonConvert.SerializeObject(data), Encoding.UTF8, "application/json");
+                    using (var response = await client.PostAsync(Global.baseURL + "api/Text/searchText", httpContent))
                     {
                         using (HttpContent content = response.Content)
                         {
@@ -53,7 +53,7 @@ namespace DRAMELIO
                             string mycontent = await content.ReadAsStringAsync();
                             // This table is used only to count rows for lblCounts; the grid binds
                             // to the typed list below.
-                            DataTable emp = JsonConvert.DeserializeObject<DataTable>(mycontent);
+                            DataTable textTable = JsonConvert.DeserializeObject<DataTable>(mycontent);
                             if (mycontent != null && mycontent != "" && mycontent.Length > 0)
                             {
                                 List<TblText> jsonModel = JsonConvert.DeserializeObject<List<TblText>>(mycontent);
@@ -66,7 +66,7 @@ namespace DRAMELIO
                                 dtgTextFilesDownload.Columns[4].Visible = false;
                                 dtgTextFilesDownload.Columns[6].Visible = false;
                                 dtgTextFilesDownload.Columns[8].Visible = false; //Text PATH
-                                lblCounts.Text = "Total Transcribed Files Found: " + emp.Rows.Count;
+                                lblCounts.Text = "Total Transcribed Files Found: " + textTable.Rows.Count;
                                 dataLoaded = true;
                             }
 
@@ -95,7 +95,7 @@ namespace DRAMELIO
                         {
                             response.EnsureSuccessStatusCode();
                             string mycontent = await content.ReadAsStringAsync();
-                            DataTable emp = JsonConvert.DeserializeObject<DataTable>(mycontent);
+                            DataTable textTable = JsonConvert.DeserializeObject<DataTable>(mycontent);
                             if (mycontent != null && mycontent != "" && mycontent.Length > 0)
                             {
                                 List<TblText> jsonModel = JsonConvert.DeserializeObject<List<TblText>>(mycontent);
@@ -106,7 +106,7 @@ namespace DRAMELIO
                                 dtgTextFilesDownload.Columns[4].Visible = false;
                                 dtgTextFilesDownload.Columns[6].Visible = false;
                                 dtgTextFilesDownload.Columns[8].Visible = false;
-                                lblCounts.Text = "Total Transcribed Files Found: " + emp.Rows.Count;
+                                lblCounts.Text = "Total Transcribed Files Found: " + textTable.Rows.Count;
                                 dataLoaded = true;
                             }
 
@@ -133,7 +133,7 @@ namespace DRAMELIO
 
         private void btnGetFiles_Click(object sender, EventArgs e)
         {
-            proceeIdentity = 1;
+            processIdentity = 1;
             this.kryptonProgressBar1.Minimum = 0;
             this.kryptonProgressBar1.Maximum = 100;
             this.kryptonProgressBar1.Step = 1;
@@ -168,7 +168,7 @@ namespace DRAMELIO
         string File_Year = string.Empty;
         private async void btnDownload_Click(object sender, EventArgs e)
         {
-            proceeIdentity = 2;
+            processIdentity = 2;
             this.kryptonProgressBar1.Minimum = 0;
             this.kryptonProgressBar1.Maximum = 100;
             this.kryptonProgressBar1.Step = 1;
@@ -234,7 +234,7 @@ namespace DRAMELIO
         {
             try
             {
-                int Index = 0;
+                int downloadedCount = 0;
                 foreach (DataGridViewRow dr in dtgTextFilesDownload.Rows)
                 {
                     try
@@ -305,8 +305,8 @@ namespace DRAMELIO
                             if (saved && System.IO.File.Exists(desktopPath + "\\" + File_Year + "\\" + FileDate + "\\" + FileDctrID + "\\" + fileName))
                             {
                                 // Counts only rows whose file was downloaded in full by this attempt.
-                                Index = Index + 1;
-                                lblDownloadCount.Text = "Files Downloaded: " + Index;
+                                downloadedCount = downloadedCount + 1;
+                                lblDownloadCount.Text = "Files Downloaded: " + downloadedCount;
                                 this.dtgTextFilesDownload.Rows[dr.Index].DefaultCellStyle.BackColor = System.Drawing.Color.LightSeaGreen;
                             }
                             else
@@ -329,7 +329,7 @@ namespace DRAMELIO
                 }
 
                 // Runs the progress animation once more after the loop. On completion it shows the
-                // success text, because proceeIdentity is 2.
+                // success text, because processIdentity is 2.
                 backgroundWorker1.RunWorkerAsync();
             }
             catch (Exception e)
@@ -376,9 +376,9 @@ namespace DRAMELIO
             else
             {
                 lblDownloadCount.Text = "";
-                // proceeIdentity is 1 after a search and 2 after a bulk download. Only a bulk
+                // processIdentity is 1 after a search and 2 after a bulk download. Only a bulk
                 // download leaves a success message; a search just clears the label.
-                if (proceeIdentity == 2)
+                if (processIdentity == 2)
                 {
                     lblDownloadCount.Text = "Files Downloaded Successfully.";
                 }

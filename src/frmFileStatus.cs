@@ -80,7 +80,7 @@ namespace DRAMELIO
                                 lblCounts.Text = "Total Files Found: " + dt.Rows.Count.ToString();
                             }
 
-                            int ccnt = 0;
+                            int transcribedCount = 0;
                             foreach (DataGridViewRow row in dtgVoiceFileStatus.Rows)
                             {
                                 // Only the exact text "Transcribed" counts. Any other status is
@@ -88,7 +88,7 @@ namespace DRAMELIO
                                 if (row.Cells[8].Value.ToString() == "Transcribed")
                                 {
                                     row.DefaultCellStyle.BackColor = Color.FromArgb(220, 255, 226);
-                                    ccnt = ccnt + 1;
+                                    transcribedCount = transcribedCount + 1;
 
                                 }
                                 else
@@ -98,7 +98,7 @@ namespace DRAMELIO
                             }
                             // Pending is found minus transcribed, so 10 found with 7 transcribed
                             // shows 3 pending.
-                            lblDownloadCount.Text = "Total Transcribed: " + ccnt.ToString()+"               Total Pending: "+(dt.Rows.Count- ccnt).ToString();
+                            lblDownloadCount.Text = "Total Transcribed: " + transcribedCount.ToString()+"               Total Pending: "+(dt.Rows.Count- transcribedCount).ToString();
 
                         }
                     }
